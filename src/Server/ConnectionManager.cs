@@ -46,6 +46,9 @@ namespace Master
             clock.Tick += ReceiveRoomPackets;
             clock.Tick += ReceivePackets;
 
+            heartbeatClock = new Clock(1, false, 100000);
+            heartbeatClock.Tick += SendHeartbeat;
+
             Run();
         }
 
