@@ -76,6 +76,7 @@ namespace Master.Tests
                 for (int i = 0; i < 100 && !silent.disconnected; i++)
                     Thread.Sleep(100);
                 Assert.True(silent.disconnected);
+                Thread.Sleep(1500);
                 Assert.False(answering.disconnected);
                 Assert.True(answering.heartbeats > 1);
             }
