@@ -51,10 +51,7 @@ namespace MongoServer
                         stream.Write(reply, 0, reply.Length);
                     }
                 }
-                catch (EndOfStreamException)
-                {
-                }
-                catch (IOException)
+                catch (IOException) //Also the end of the stream
                 {
                 }
             }

@@ -44,6 +44,14 @@ namespace Ranorex
             return Element.InvokeRequired ? (T)Element.Invoke(action) : action();
         }
 
+        internal void OnUiThread(Action action)
+        {
+            if (Element.InvokeRequired)
+                Element.Invoke(action);
+            else
+                action();
+        }
+
         // Clicks with the left button at a location ("x;y") inside the element.
         public void Click(string location)
         {
@@ -68,7 +76,6 @@ namespace Ranorex
                     box.SelectedText = keys;
                 else
                     Element.Text += keys;
-                return true;
             });
             Thread.Sleep(Keyboard.DefaultKeyPressTime * keys.Length);
         }
@@ -133,7 +140,6 @@ namespace Ranorex
                     int index = box.GetCharIndexFromPosition(location);
                     box.Select(index < 0 ? box.TextLength : index, 0); //-1 past the text
                 }
-                return true;
             });
         }
 
@@ -141,7 +147,7 @@ namespace Ranorex
         public static void ButtonUp(WinForms.MouseButtons button)
         {
             if (pressed != null && pressed.Element == over.Element && over.Element is WinForms.IButtonControl clicked)
-                over.OnUiThread(() => { clicked.PerformClick(); return true; });
+                over.OnUiThread(clicked.PerformClick);
             pressed = null;
         }
     }
