@@ -72,6 +72,8 @@ namespace Master
             while (server.Active)
             {
                 string cmd = Console.ReadLine();
+                if (cmd == null) //Standard input has ended, the clocks keep serving
+                    break;
                 if (cmd.Length > 0 && cmd[0] == '/')
                     ParseCommand(cmd);
             }

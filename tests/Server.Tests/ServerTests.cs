@@ -20,9 +20,13 @@ namespace Master.Tests
         [Fact]
         public void ClientIsGreetedWithTheVersion()
         {
-            using (new MasterProcess(mongo))
-            using (GameClient client = new GameClient())
-                Assert.Equal("0.6.1", client.hello.version);
+            using (MasterProcess master = new MasterProcess(mongo))
+            {
+                master.process.StandardInput.Close(); //The master goes on serving without its command input
+                using (GameClient client = new GameClient())
+                    Assert.Equal("0.6.1", client.hello.version);
+                Assert.False(master.process.HasExited);
+            }
         }
 
         [Fact]

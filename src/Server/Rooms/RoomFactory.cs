@@ -48,7 +48,7 @@ namespace Master.Rooms
             else if(packet.roomType == RoomType.Realm)
             {
                 Console.WriteLine("Adding realm " + room.port + ", ID: " + connectionId);
-                realms.Add(room.mapId, connectionId);
+                realms[room.mapId] = connectionId;
             }
             else
             {
@@ -106,7 +106,7 @@ namespace Master.Rooms
             {
                 Room room = rooms[connectionId];
 
-                if (realms.ContainsKey(room.mapId))
+                if (realms.TryGetValue(room.mapId, out int realm) && realm == connectionId)
                     realms.Remove(room.mapId);
 
                 rooms.Remove(connectionId);
