@@ -36,7 +36,7 @@ namespace Master.Packets
     public class Packet
     {
         [ProtoMember(1)]
-        public MessageTag tag = new MessageTag();
+        public MessageTag tag;
     }
 
     [ProtoContract]
@@ -88,7 +88,7 @@ namespace Master.Packets
         public List<Database.Models.DbCharacter> characters;
 
         [ProtoMember(2)]
-        public int charSlots = new int();
+        public int charSlots;
 
         public GetCharsPacket()
         {
@@ -100,10 +100,10 @@ namespace Master.Packets
     public class CreateCharPacket : Packet
     {
         [ProtoMember(1)]
-        public ushort classType = new ushort();
+        public ushort classType;
 
         [ProtoMember(2)]
-        public ushort skin = new ushort();
+        public ushort skin;
 
         public CreateCharPacket()
         {
@@ -115,10 +115,10 @@ namespace Master.Packets
     public class RequestRoomPacket : Packet
     {
         [ProtoMember(1)]
-        public int roomId = new int();
+        public int roomId;
 
         [ProtoMember(2)]
-        public ushort mapId = new ushort();
+        public ushort mapId;
 
         public RequestRoomPacket()
         {
@@ -130,7 +130,7 @@ namespace Master.Packets
     public class LoginSuccessPacket : Packet
     {
         [ProtoMember(1)]
-        public int sessionId = new int();
+        public int sessionId;
 
         [ProtoMember(2)]
         public string username;
@@ -172,7 +172,7 @@ namespace Master.Packets
     public class RoomInfoPacket : Packet
     {
         [ProtoMember(1)]
-        public int port = new int();
+        public int port;
 
         public RoomInfoPacket()
         {
