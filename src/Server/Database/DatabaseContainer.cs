@@ -4,7 +4,6 @@ using MongoDB.Driver;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using BCrpyt = BCrypt.Net.BCrypt;
 
 namespace Database
 {
@@ -44,7 +43,7 @@ namespace Database
             DbAccount account = new DbAccount();
             account.email = email;
             account.username = username;
-            account.password = BCrpyt.HashPassword(password);
+            account.password = BCrypt.Net.BCrypt.HashPassword(password);
             account.sessionId = connectionId; //Logged in straight away
             account.charSlots = 2;
             account.currency = new int[] { 0 };

@@ -6,7 +6,6 @@ using Master.Players;
 using Master.Rooms;
 using Resources;
 using System.Linq;
-using BCrpyt = BCrypt.Net.BCrypt;
 using System.Text.RegularExpressions;
 
 namespace Master.Packets
@@ -88,7 +87,7 @@ namespace Master.Packets
             string password = Encryption.Decrypt(loginPacket.password, DatabaseContainer.Instance.rsaKey);
             DatabaseContainer.Instance.Login(loginPacket.email.ToLower(), delegate (DbAccount account) //Non case sensitive
             {
-                if (account != null && BCrpyt.Verify(password, account.password, false, BCrypt.Net.HashType.SHA384))
+                if (account != null && BCrypt.Net.BCrypt.Verify(password, account.password, false, BCrypt.Net.HashType.SHA384))
                 {
                     if (account.banned)
                     {
