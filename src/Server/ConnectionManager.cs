@@ -86,8 +86,8 @@ namespace Master
             switch (tokens[0])
             {
                 case "/save":
-                    foreach (var i in GetPlayers().Values)
-                        i.Logout();
+                    foreach (var player in GetPlayers().Values)
+                        player.Logout();
                     Environment.Exit(0);
                     break;
             }

@@ -83,8 +83,7 @@ namespace Master.Rooms
 
         public void HandlePackets(RoomPacket packet, int sender)
         {
-            RoomPacketTag tag = packet.tag;
-            switch (tag)
+            switch (packet.tag)
             {
                 case RoomPacketTag.Register:
                     if (!(packet is RegisterRoomPacket roomPacket))
